@@ -1,0 +1,10 @@
+using System;
+
+namespace garvoVo.BaseLogic.BaseModel
+{
+	[Serializable]
+	public enum RatingSystem{
+		Glicko,
+		[Obsolete]
+		Elo}
+}

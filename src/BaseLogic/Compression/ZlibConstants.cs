@@ -1,0 +1,20 @@
+namespace garvoVo.BaseLogic.Compression
+{
+	public static class ZlibConstants
+	{
+		public const int WindowBitsMax = 15;    // 32K LZ77 window
+		public const int WindowBitsDefault = 15;
+
+		public const int Z_OK = 0;
+		public const int Z_STREAM_END = 1;
+		public const int Z_NEED_DICT = 2;
+		public const int Z_STREAM_ERROR = -2;
+		public const int Z_DATA_ERROR = -3;
+		public const int Z_BUF_ERROR = -5;
+
+		public const int WorkingBufferSizeDefault = 1024*16;
+		public const int WorkingBufferSizeMin = 1024;
+	}
+
+	internal enum ZlibStreamFlavor { ZLIB = 1950, DEFLATE = 1951, GZIP = 1952 }
+}

@@ -1,0 +1,6 @@
+namespace garvoVo.BaseLogic.Social
+{
+	public enum CustomGameTimeoutMode{
+		Win,AI,Skip
+	}	
+}

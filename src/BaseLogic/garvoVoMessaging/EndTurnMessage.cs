@@ -1,0 +1,4 @@
+namespace garvoVo.Logic.Base.garvoVoMessaging.EndTurn
+{
+
+}

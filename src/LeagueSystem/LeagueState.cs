@@ -1,0 +1,9 @@
+namespace garvoVo.BaseLogic.LeagueSystem
+{
+    public enum LeagueStatus{
+		Uninitialized,
+		Initializing,
+		Running,
+		Ended
+	}
+}

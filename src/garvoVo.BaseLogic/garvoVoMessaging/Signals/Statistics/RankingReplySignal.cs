@@ -1,0 +1,9 @@
+using garvoVo.BaseLogic.BaseModel;
+
+namespace garvoVo.BaseLogic.garvoVoMessaging.Signals.Statistics
+{
+    public class RankingReplySignal : garvoVoBaseSignal<RankingReplySignal>
+    {
+        public RankingInfo RankingInfo { get; set; }
+    }
+}
