@@ -18,5 +18,10 @@ namespace garvoVo.BaseLogic.BaseModel
 		public Guid PlayerOneID { get; set; }
 		public Guid PlayerTwoID { get; set; }
 		public List<Guid> PlayerGuidsSorted { get; set; }
+
+		public Dictionary<Guid, IBasePlayerBase> BasePlayersDict()
+		{
+			return new Dictionary<Guid, IBasePlayerBase>();
+		}
 	}
 }

@@ -7,6 +7,7 @@ using garvoVo.BaseLogic.BaseController;
 using garvoVo.BaseLogic.BaseModel;
 using garvoVo.BaseLogic.garvoVoMessaging.Signals.Social;
 using garvoVo.Logic.Base.garvoVoMessaging;
+using garvoVo.Logic.Base.garvoVoMessaging.EndTurn;
 
 namespace garvoVo.BaseLogic.garvoVoMessaging
 {

@@ -1,0 +1,6 @@
+namespace garvoVo.BaseLogic.AI
+{
+	public interface IBaseAi
+	{
+	}
+}

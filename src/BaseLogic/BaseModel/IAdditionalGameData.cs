@@ -1,0 +1,6 @@
+namespace garvoVo.BaseLogic.BaseModel
+{
+	public interface IAdditionalGameData
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace garvoVo.BaseLogic.BaseModel
+{
+	public class NetworkGameInfos
+	{
+		public string SteamSessionId { get; set; }
+	}
+}

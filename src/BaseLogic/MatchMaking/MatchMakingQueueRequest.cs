@@ -1,0 +1,6 @@
+namespace garvoVo.BaseLogic.MatchMaking
+{
+	public class MatchMakingQueueRequest
+	{
+	}
+}

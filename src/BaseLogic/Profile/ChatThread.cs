@@ -1,0 +1,14 @@
+namespace garvoVo.BaseLogic.Profile
+{
+	public class ChatThread
+	{
+	}
+
+	public class ChatThreadWithFriendInfo
+	{
+	}
+
+	public class ChatThreadMessage
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace garvoVo.BaseLogic.Profile
+{
+	public class FriendInfo
+	{
+	}
+}
