@@ -134,6 +134,10 @@ namespace garvoVo.BaseLogic.garvoVoMessaging
 
         public void SendPush()
         {
+            foreach (var player in Game.AwaitingInputFromPlayers.Where(guid => !Game.BasePlayersDict()[guid].IsAI))
+            {
+                PutPushNotification(player, new PushNotification { Message = Messages.NotifyGameType.MyTurn.ToString(), GameId = Game.Id });
+            }
         }
 #endregion
 
